@@ -3,6 +3,8 @@ using Boo.Lang;
 
 [System.Serializable]
 public partial class Rad : MonoBehaviour {
+	public Transform thePlayer;
+	private Transform myTransform;
 	public Rad() {
 	}
 	public void Start() {
