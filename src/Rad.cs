@@ -9,7 +9,7 @@ public partial class Rad : MonoBehaviour {
 	}
 	public void Start() {
 		if (thePlayer == null) {
-			Debug.Log((object)Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("thePlayer object is missing - ", this.gameObject.name), " Inspector"));
+			Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("thePlayer object is missing - ", this.gameObject.name), " Inspector"));
 			// If no object is tagged "Player", FindWithTag returns null and reading .transform
 			// throws here.
 			this.thePlayer = GameObject.FindWithTag("Player").transform;
