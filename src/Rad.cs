@@ -1,5 +1,4 @@
 using UnityEngine;
-using Boo.Lang;
 
 [System.Serializable]
 public partial class Rad : MonoBehaviour {
@@ -9,7 +8,7 @@ public partial class Rad : MonoBehaviour {
 	}
 	public void Start() {
 		if (thePlayer == null) {
-			Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("thePlayer object is missing - ", this.gameObject.name), " Inspector"));
+			Debug.Log("thePlayer object is missing - " + this.gameObject.name + " Inspector");
 			// If no object is tagged "Player", FindWithTag returns null and reading .transform
 			// throws here.
 			this.thePlayer = GameObject.FindWithTag("Player").transform;

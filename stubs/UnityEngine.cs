@@ -1,7 +1,7 @@
 #!/usr/bin/env dotnet
 #:include ../src/Rad.cs
 #:property Nullable=disable
-// Stand-in for Unity and Boo: plays Rad and the Player.
+// Stand-in for Unity: plays Rad and the Player.
 global using System.Numerics;
 using UnityEngine;
 GameObject.scene = new[] { new GameObject { tag = "Player" } };
@@ -36,10 +36,5 @@ namespace UnityEngine {
 		extension(Quaternion) {
 			public static Quaternion LookRotation(Vector3 forward, Vector3 up) => forward == default ? Quaternion.Identity : Quaternion.CreateFromRotationMatrix(Matrix4x4.CreateWorld(default, -forward, up));
 		}
-	}
-}
-namespace Boo.Lang.Runtime {
-	public static class RuntimeServices {
-		public static string op_Addition(string a, string b) => a + b;
 	}
 }
